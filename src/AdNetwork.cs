@@ -18,10 +18,12 @@ public class AdNetwork : MonoBehaviour
     public static string APP_STORE_URL = "https://play.google.com/store/apps/details?id=com.example.game";
     public static string MORE_APPS_URL = "https://play.google.com/store/apps/developer?id=Example+Studio";
     /// <summary>
-    /// Has no body, so calling it sets up no network.
+    /// Sets up the AdMob banner and interstitial for their ad unit ids.
     /// </summary>
     public static void loadAdNetwork()
     {
+        AdmobBanner.instance = new AdmobBanner(AD_MOB_ID);
+        AdmobInterstitial.instance = new AdmobInterstitial(AD_MOB_INTERSTITIAL_ID);
     }
     public static string rateUsLink()
     {
